@@ -680,9 +680,9 @@ namespace GeneXus.Programs {
 		private msglist BackMsgLst ;
 		private msglist LclMsgLst ;
 		private long[] BC000244_A1EmpresaId ;
-		private short nGXsfl_17_idx=1 ;
-		private short nGXsfl_14_idx=1 ;
-		private short nGXsfl_16_idx=1 ;
-		private short nGXsfl_110_idx=1 ;
+		private int nGXsfl_17_idx=1 ;
+		private int nGXsfl_14_idx=1 ;
+		private int nGXsfl_16_idx=1 ;
+		private int nGXsfl_110_idx=1 ;
 	}
 }
