@@ -13,6 +13,7 @@ namespace GeneXus.Utils
 		void LoadKey( Object[] obj );
 		void Save( );
 		void Check( );
+		void GetInsDefault( );
 		int Errors( );
 		msglist GetMessages( );
 		void SetMode( string lMode );

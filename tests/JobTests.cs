@@ -6,52 +6,24 @@ using Xunit;
 namespace Resumen.Tests
 {
 	/* One test a job, each through resumen_bc_bc as a caller joins it. */
-	public class JobTests : IDisposable
+	public class JobTests : StoreTests
 	{
-		private readonly Store store = new Store();
-		private readonly IGxContext context;
-
-		public JobTests( )
-		{
-			context = store.NewContext();
-		}
-
-		public void Dispose( )
-		{
-			store.Dispose();
-		}
-
 		/* A saved and committed summary: line 101 with a Montos, a RangoUtil and a RangoAnul item, line 102 with a Montos item. */
-		private void SaveSummary( )
+		private resumen_bc_bc SaveSummary( out SdtResumen_BC resumen )
 		{
-			SdtResumen_BC resumen = Store.NewResumen(context, 1);
+			resumen = Store.NewResumen(context, 1);
 			Store.AddTipoComp(context, resumen, 101, true);
 			Store.AddTipoComp(context, resumen, 102, false);
 			resumen_bc_bc bc = Store.Join(context, resumen);
 			bc.Save();
-			Assert.Equal(0, bc.Errors());
 			context.CommitDataStores("test");
-		}
-
-		private SdtResumen_BC Load( IGxContext loader, out resumen_bc_bc bc )
-		{
-			SdtResumen_BC resumen = new SdtResumen_BC(loader);
-			bc = Store.Join(loader, resumen);
-			bc.LoadKey(new Object[] {1L, 210000000019L, Store.Fecha, (short)1});
-			Assert.Equal(0, bc.Errors());
-			return resumen;
+			return bc;
 		}
 
 		[Fact]
 		public void Insert_saves_the_summary_with_its_lines_at_every_level( )
 		{
-			SdtResumen_BC resumen = Store.NewResumen(context, 1);
-			Store.AddTipoComp(context, resumen, 101, true);
-			Store.AddTipoComp(context, resumen, 102, false);
-			resumen_bc_bc bc = Store.Join(context, resumen);
-
-			bc.Save();
-			context.CommitDataStores("test");
+			resumen_bc_bc bc = SaveSummary(out SdtResumen_BC resumen);
 
 			Assert.Equal(0, bc.Errors());
 			Assert.Equal(new[] {":0"}, Store.Messages(bc));
@@ -67,9 +39,9 @@ namespace Resumen.Tests
 		[Fact]
 		public void LoadKey_brings_back_every_level( )
 		{
-			SaveSummary();
+			SaveSummary(out _);
 
-			SdtResumen_BC resumen = Load(store.NewContext(), out resumen_bc_bc bc);
+			SdtResumen_BC resumen = Store.Load(store.NewContext(), 1, out resumen_bc_bc bc);
 
 			Assert.Empty(Store.Messages(bc));
 			Assert.Equal("UPD", resumen.gxTpr_Mode);
@@ -102,9 +74,9 @@ namespace Resumen.Tests
 		[Fact]
 		public void Update_saves_changed_new_and_deleted_lines( )
 		{
-			SaveSummary();
+			SaveSummary(out _);
 			IGxContext updater = store.NewContext();
-			SdtResumen_BC resumen = Load(updater, out resumen_bc_bc bc);
+			SdtResumen_BC resumen = Store.Load(updater, 1, out resumen_bc_bc bc);
 			resumen.gxTpr_Repidemisor = 815;
 			resumen.gxTpr_Tipocomp.Item(1).gxTpr_Repcantdocsanulados = 1;
 			resumen.gxTpr_Tipocomp.Item(1).gxTpr_Rangoanul.Item(1).gxTpr_Mode = "DLT";
@@ -127,16 +99,16 @@ namespace Resumen.Tests
 		[Fact]
 		public void Delete_takes_a_line_with_its_items_and_then_the_summary_but_not_while_it_has_lines( )
 		{
-			SaveSummary();
+			SaveSummary(out _);
 			IGxContext deleter = store.NewContext();
-			SdtResumen_BC resumen = Load(deleter, out resumen_bc_bc bc);
+			SdtResumen_BC resumen = Store.Load(deleter, 1, out resumen_bc_bc bc);
 
 			bc.SetMode("DLT");
 			bc.Save();
 			Assert.Equal(new[] {"CannotDeleteReferencedRecord:1"}, Store.Messages(bc));
 			Assert.Single(store.Rows("SELECT * FROM Resumen"));
 
-			resumen = Load(deleter, out bc);
+			resumen = Store.Load(deleter, 1, out bc);
 			resumen.gxTpr_Tipocomp.Item(1).gxTpr_Mode = "DLT";
 			resumen.gxTpr_Tipocomp.Item(2).gxTpr_Mode = "DLT";
 			bc.Save();

@@ -6,35 +6,14 @@ using Xunit;
 namespace Resumen.Tests
 {
 	/* The rules the jobs rest on, each once. */
-	public class RuleTests : IDisposable
+	public class RuleTests : StoreTests
 	{
-		private readonly Store store = new Store();
-		private readonly IGxContext context;
-
-		public RuleTests( )
-		{
-			context = store.NewContext();
-		}
-
-		public void Dispose( )
-		{
-			store.Dispose();
-		}
-
 		private resumen_bc_bc SaveNew( SdtResumen_BC resumen )
 		{
 			resumen_bc_bc bc = Store.Join(context, resumen);
 			bc.Save();
 			context.CommitDataStores("test");
 			return bc;
-		}
-
-		private SdtResumen_BC Load( IGxContext loader, short secEnvio, out resumen_bc_bc bc )
-		{
-			SdtResumen_BC resumen = new SdtResumen_BC(loader);
-			bc = Store.Join(loader, resumen);
-			bc.LoadKey(new Object[] {1L, 210000000019L, Store.Fecha, secEnvio});
-			return resumen;
 		}
 
 		[Fact]
@@ -79,7 +58,7 @@ namespace Resumen.Tests
 		[Fact]
 		public void Loading_a_missing_key_is_not_found( )
 		{
-			Load(context, 9, out resumen_bc_bc bc);
+			Store.Load(context, 9, out resumen_bc_bc bc);
 
 			Assert.Equal(1, bc.Errors());
 			Assert.Equal(new[] {"PrimaryKeyNotFound:1"}, Store.Messages(bc));
@@ -90,8 +69,8 @@ namespace Resumen.Tests
 		{
 			SaveNew(Store.NewResumen(context, 1));
 			IGxContext first = store.NewContext(), second = store.NewContext();
-			SdtResumen_BC mine = Load(first, 1, out resumen_bc_bc myBc);
-			SdtResumen_BC theirs = Load(second, 1, out resumen_bc_bc theirBc);
+			SdtResumen_BC mine = Store.Load(first, 1, out resumen_bc_bc myBc);
+			SdtResumen_BC theirs = Store.Load(second, 1, out resumen_bc_bc theirBc);
 			theirs.gxTpr_Repcantidadcomprobantes = 5;
 			theirBc.Save();
 			second.CommitDataStores("test");
@@ -108,7 +87,7 @@ namespace Resumen.Tests
 		{
 			SaveNew(Store.NewResumen(context, 1));
 			SaveNew(Store.NewResumen(context, 2));
-			SdtResumen_BC resumen = Load(context, 1, out resumen_bc_bc bc);
+			SdtResumen_BC resumen = Store.Load(context, 1, out resumen_bc_bc bc);
 
 			resumen.gxTpr_Repsecenvio = 2;
 			resumen.gxTpr_Repidemisor = 99;

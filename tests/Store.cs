@@ -40,6 +40,14 @@ namespace Resumen.Tests
 			return bc;
 		}
 
+		public static SdtResumen_BC Load( IGxContext context, short secEnvio, out resumen_bc_bc bc )
+		{
+			SdtResumen_BC resumen = new SdtResumen_BC(context);
+			bc = Join(context, resumen);
+			bc.LoadKey(new Object[] {1L, 210000000019L, Fecha, secEnvio});
+			return resumen;
+		}
+
 		public static SdtResumen_BC NewResumen( IGxContext context, short secEnvio )
 		{
 			SdtResumen_BC resumen = new SdtResumen_BC(context);
@@ -136,6 +144,23 @@ namespace Resumen.Tests
 			SqliteConnection connection = new SqliteConnection("Data Source=" + file);
 			connection.Open();
 			return connection;
+		}
+	}
+
+	/* A test class on a fresh store, with one context joined to it. */
+	public abstract class StoreTests : IDisposable
+	{
+		protected readonly Store store = new Store();
+		protected readonly IGxContext context;
+
+		protected StoreTests( )
+		{
+			context = store.NewContext();
+		}
+
+		public void Dispose( )
+		{
+			store.Dispose();
 		}
 	}
 }
