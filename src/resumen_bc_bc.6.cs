@@ -579,7 +579,12 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				if ( ( A1EmpresaId != Z1EmpresaId ) || ( A111RepRUCEmisor != Z111RepRUCEmisor ) || ( A112RepFechaResumen != Z112RepFechaResumen ) || ( A113RepSecEnvio != Z113RepSecEnvio ) )
+				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "");
+					AnyError = 1;
+				}
+				else if ( ( A1EmpresaId != Z1EmpresaId ) || ( A111RepRUCEmisor != Z111RepRUCEmisor ) || ( A112RepFechaResumen != Z112RepFechaResumen ) || ( A113RepSecEnvio != Z113RepSecEnvio ) )
 				{
 					Gx_mode = "INS";
 					insert_Check( ) ;
