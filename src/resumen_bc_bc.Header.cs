@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
         protected void CONFIRM_02110()
         {
             nGXsfl_110_idx = 0 ;
-            while ( nGXsfl_110_idx < ((System.Collections.ArrayList)((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos).Count )
+            while ( nGXsfl_110_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
             {
               ReadRow02110 ();
               if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
                        }
                     }
                  }
-                 VarsToRow110( (SdtResumen_BC_TipoComp_Montos)((GeneXus.Utils.GxSimpleCollection)((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos).Item(nGXsfl_110_idx)) ;
+                 VarsToRow110( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
               }
             }
         }
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
         protected void CONFIRM_0214()
         {
             nGXsfl_14_idx = 0 ;
-            while ( nGXsfl_14_idx < ((System.Collections.ArrayList)this.bcResumen_BC.gxTpr_Tipocomp).Count )
+            while ( nGXsfl_14_idx < this.bcResumen_BC.gxTpr_Tipocomp.Count )
             {
               ReadRow0214 ();
               if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
                        }
                     }
                  }
-                 VarsToRow14( (SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)) ;
+                 VarsToRow14( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)) ;
               }
             }
         }
@@ -633,7 +633,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0214( )
       {
          nGXsfl_14_idx = 0 ;
-         while ( nGXsfl_14_idx < ((System.Collections.ArrayList)this.bcResumen_BC.gxTpr_Tipocomp).Count )
+         while ( nGXsfl_14_idx < this.bcResumen_BC.gxTpr_Tipocomp.Count )
          {
             ReadRow0214 ();
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -669,13 +669,13 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow14( (SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx) ) ;
+            KeyVarsToRow14( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx) ) ;
          }
          if ( AnyError == 0 )
          {
             /* Process Delete rows */
             nGXsfl_14_idx = 0 ;
-            while ( nGXsfl_14_idx < ((System.Collections.ArrayList)this.bcResumen_BC.gxTpr_Tipocomp).Count )
+            while ( nGXsfl_14_idx < this.bcResumen_BC.gxTpr_Tipocomp.Count )
             {
                ReadRow0214 ();
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -691,14 +691,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((GeneXus.Utils.GxSimpleCollection)this.bcResumen_BC.gxTpr_Tipocomp).RemoveElement(nGXsfl_14_idx);
-                  nGXsfl_14_idx = (short)(nGXsfl_14_idx-1);
+                  this.bcResumen_BC.gxTpr_Tipocomp.RemoveElement(nGXsfl_14_idx);
+                  nGXsfl_14_idx = nGXsfl_14_idx-1;
                }
                else
                {
                   Gx_mode = "UPD" ;
                   getByPrimaryKey0214 ();
-                  VarsToRow14( (SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx) ) ;
+                  VarsToRow14( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx) ) ;
                }
             }
          }
@@ -735,7 +735,7 @@ namespace GeneXus.Programs {
          if ( AnyError != 0 )
          {
             context.wjLoc = "";
-            context.nUserReturn = (short)(0);
+            context.nUserReturn = 0;
          }
       }
 

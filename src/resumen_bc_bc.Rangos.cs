@@ -737,8 +737,8 @@ namespace GeneXus.Programs {
 
        protected void ReadRow0214( )
        {
-          nGXsfl_14_idx = (short)(nGXsfl_14_idx+1);
-          RowToVars14( ((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)), 1) ;
+          nGXsfl_14_idx = nGXsfl_14_idx+1;
+          RowToVars14( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx), 1) ;
        }
 
        protected void AddRow02110( )
@@ -746,15 +746,15 @@ namespace GeneXus.Programs {
           SdtResumen_BC_TipoComp_Montos obj110 ;
           obj110 = new SdtResumen_BC_TipoComp_Montos(context);
           VarsToRow110( obj110) ;
-          ((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Montos.Add(obj110, 0);
+          bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Add(obj110, 0);
           obj110.gxTpr_Mode = "UPD";
           obj110.gxTpr_Modified = 0;
        }
 
        protected void ReadRow02110( )
        {
-          nGXsfl_110_idx = (short)(nGXsfl_110_idx+1);
-          RowToVars110( ((SdtResumen_BC_TipoComp_Montos)((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Montos.Item(nGXsfl_110_idx)), 1) ;
+          nGXsfl_110_idx = nGXsfl_110_idx+1;
+          RowToVars110( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx), 1) ;
        }
 
        protected void AddRow0216( )
@@ -762,15 +762,15 @@ namespace GeneXus.Programs {
           SdtResumen_BC_TipoComp_RangoUtil obj16 ;
           obj16 = new SdtResumen_BC_TipoComp_RangoUtil(context);
           VarsToRow16( obj16) ;
-          ((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Add(obj16, 0);
+          bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Add(obj16, 0);
           obj16.gxTpr_Mode = "UPD";
           obj16.gxTpr_Modified = 0;
        }
 
        protected void ReadRow0216( )
        {
-          nGXsfl_16_idx = (short)(nGXsfl_16_idx+1);
-          RowToVars16( ((SdtResumen_BC_TipoComp_RangoUtil)((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Item(nGXsfl_16_idx)), 1) ;
+          nGXsfl_16_idx = nGXsfl_16_idx+1;
+          RowToVars16( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx), 1) ;
        }
 
        protected void AddRow0217( )
@@ -778,21 +778,21 @@ namespace GeneXus.Programs {
           SdtResumen_BC_TipoComp_RangoAnul obj17 ;
           obj17 = new SdtResumen_BC_TipoComp_RangoAnul(context);
           VarsToRow17( obj17) ;
-          ((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Add(obj17, 0);
+          bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Add(obj17, 0);
           obj17.gxTpr_Mode = "UPD";
           obj17.gxTpr_Modified = 0;
        }
 
        protected void ReadRow0217( )
        {
-          nGXsfl_17_idx = (short)(nGXsfl_17_idx+1);
-          RowToVars17( ((SdtResumen_BC_TipoComp_RangoAnul)((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Item(nGXsfl_17_idx)), 1) ;
+          nGXsfl_17_idx = nGXsfl_17_idx+1;
+          RowToVars17( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx), 1) ;
        }
 
        protected void InitializeNonKey0213( )
        {
           A233RepIdEmisor = 0;
-          A234RepFechaFirma = (DateTime)(DateTime.MinValue);
+          A234RepFechaFirma = DateTime.MinValue;
           A235RepCantidadComprobantes = 0;
        }
 
@@ -800,7 +800,7 @@ namespace GeneXus.Programs {
        {
           A1EmpresaId = 0;
           A111RepRUCEmisor = 0;
-          A112RepFechaResumen = (DateTime)(DateTime.MinValue);
+          A112RepFechaResumen = DateTime.MinValue;
           A113RepSecEnvio = 0;
           InitializeNonKey0213( ) ;
        }

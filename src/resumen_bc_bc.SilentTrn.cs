@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
 			ZM0213( -4) ;
 			OnLoadActions0213( ) ;
 			AddRow0213( ) ;
-			((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp>)bcResumen_BC.gxTpr_Tipocomp).ClearCollection();
+			bcResumen_BC.gxTpr_Tipocomp.ClearCollection();
 			if ( RcdFound13 == 1 )
 			{
 				ScanKeyStart0214( ) ;
@@ -359,7 +359,7 @@ namespace GeneXus.Programs {
 					nRcdExists_14 = 1;
 					nIsMod_14 = 0;
 					AddRow0214( ) ;
-					((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp_Montos>)((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp>)bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos).ClearCollection();
+					bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.ClearCollection();
 					if ( RcdFound14 == 1 )
 					{
 						ScanKeyStart02110( ) ;
@@ -379,12 +379,12 @@ namespace GeneXus.Programs {
 							nRcdExists_110 = 1;
 							nIsMod_110 = 0;
 							AddRow02110( ) ;
-							nGXsfl_110_idx = (int)(nGXsfl_110_idx+1);
+							nGXsfl_110_idx = nGXsfl_110_idx+1;
 							ScanKeyNext02110( ) ;
 						}
 						ScanKeyEnd02110( ) ;
 					}
-					((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp_RangoUtil>)((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp>)bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoutil).ClearCollection();
+					bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.ClearCollection();
 					if ( RcdFound14 == 1 )
 					{
 						ScanKeyStart0216( ) ;
@@ -403,12 +403,12 @@ namespace GeneXus.Programs {
 							nRcdExists_16 = 1;
 							nIsMod_16 = 0;
 							AddRow0216( ) ;
-							nGXsfl_16_idx = (int)(nGXsfl_16_idx+1);
+							nGXsfl_16_idx = nGXsfl_16_idx+1;
 							ScanKeyNext0216( ) ;
 						}
 						ScanKeyEnd0216( ) ;
 					}
-					((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp_RangoAnul>)((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection<SdtResumen_BC_TipoComp>)bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoanul).ClearCollection();
+					bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.ClearCollection();
 					if ( RcdFound14 == 1 )
 					{
 						ScanKeyStart0217( ) ;
@@ -427,12 +427,12 @@ namespace GeneXus.Programs {
 							nRcdExists_17 = 1;
 							nIsMod_17 = 0;
 							AddRow0217( ) ;
-							nGXsfl_17_idx = (int)(nGXsfl_17_idx+1);
+							nGXsfl_17_idx = nGXsfl_17_idx+1;
 							ScanKeyNext0217( ) ;
 						}
 						ScanKeyEnd0217( ) ;
 					}
-					nGXsfl_14_idx = (int)(nGXsfl_14_idx+1);
+					nGXsfl_14_idx = nGXsfl_14_idx+1;
 					ScanKeyNext0214( ) ;
 				}
 				ScanKeyEnd0214( ) ;
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
 			context.GX_msglist = LclMsgLst;
 			AnyError = 0;
 			context.GX_msglist.removeAllItems();
-			IsConfirmed = (short)(1);
+			IsConfirmed = 1;
 			RowToVars13( bcResumen_BC, 0) ;
 			nKeyPressed = 1;
 			GetKey0213( ) ;

@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel02110( )
       {
          nGXsfl_110_idx = 0;
-         while ( nGXsfl_110_idx < ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos.Count )
+         while ( nGXsfl_110_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
          {
             ReadRow02110( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -403,7 +403,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow110( ((SdtResumen_BC_TipoComp_Montos)((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos.Item(nGXsfl_110_idx))) ;
+            KeyVarsToRow110( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
          }
          if ( AnyError == 0 )
          {
@@ -411,7 +411,7 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                nGXsfl_110_idx = 0;
-               while ( nGXsfl_110_idx < ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos.Count )
+               while ( nGXsfl_110_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
                {
                   ReadRow02110( ) ;
                   if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -427,14 +427,14 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                   {
-                     ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos.RemoveElement(nGXsfl_110_idx);
-                     nGXsfl_110_idx = (int)(nGXsfl_110_idx-1);
+                     this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.RemoveElement(nGXsfl_110_idx);
+                     nGXsfl_110_idx = nGXsfl_110_idx-1;
                   }
                   else
                   {
                      Gx_mode = "UPD";
                      getByPrimaryKey02110( ) ;
-                     VarsToRow110( ((SdtResumen_BC_TipoComp_Montos)((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Montos.Item(nGXsfl_110_idx))) ;
+                     VarsToRow110( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
                   }
                }
             }
@@ -452,7 +452,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0216( )
       {
          nGXsfl_16_idx = 0;
-         while ( nGXsfl_16_idx < ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Count )
+         while ( nGXsfl_16_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
          {
             ReadRow0216( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow16( ((SdtResumen_BC_TipoComp_RangoUtil)((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Item(nGXsfl_16_idx))) ;
+            KeyVarsToRow16( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx)) ;
          }
          if ( AnyError == 0 )
          {
@@ -496,7 +496,7 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                nGXsfl_16_idx = 0;
-               while ( nGXsfl_16_idx < ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Count )
+               while ( nGXsfl_16_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
                {
                   ReadRow0216( ) ;
                   if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -512,14 +512,14 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                   {
-                     ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoutil.RemoveElement(nGXsfl_16_idx);
-                     nGXsfl_16_idx = (int)(nGXsfl_16_idx-1);
+                     this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.RemoveElement(nGXsfl_16_idx);
+                     nGXsfl_16_idx = nGXsfl_16_idx-1;
                   }
                   else
                   {
                      Gx_mode = "UPD";
                      getByPrimaryKey0216( ) ;
-                     VarsToRow16( ((SdtResumen_BC_TipoComp_RangoUtil)((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Item(nGXsfl_16_idx))) ;
+                     VarsToRow16( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx)) ;
                   }
                }
             }
@@ -537,7 +537,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0217( )
       {
          nGXsfl_17_idx = 0;
-         while ( nGXsfl_17_idx < ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Count )
+         while ( nGXsfl_17_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
          {
             ReadRow0217( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -573,7 +573,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow17( ((SdtResumen_BC_TipoComp_RangoAnul)((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Item(nGXsfl_17_idx))) ;
+            KeyVarsToRow17( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx)) ;
          }
          if ( AnyError == 0 )
          {
@@ -581,7 +581,7 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                nGXsfl_17_idx = 0;
-               while ( nGXsfl_17_idx < ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Count )
+               while ( nGXsfl_17_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
                {
                   ReadRow0217( ) ;
                   if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -597,14 +597,14 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                   {
-                     ((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoanul.RemoveElement(nGXsfl_17_idx);
-                     nGXsfl_17_idx = (int)(nGXsfl_17_idx-1);
+                     this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.RemoveElement(nGXsfl_17_idx);
+                     nGXsfl_17_idx = nGXsfl_17_idx-1;
                   }
                   else
                   {
                      Gx_mode = "UPD";
                      getByPrimaryKey0217( ) ;
-                     VarsToRow17( ((SdtResumen_BC_TipoComp_RangoAnul)((SdtResumen_BC_TipoComp)((GXBCCollection<SdtResumen_BC_TipoComp>)this.bcResumen_BC.gxTpr_Tipocomp).Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Item(nGXsfl_17_idx))) ;
+                     VarsToRow17( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx)) ;
                   }
                }
             }

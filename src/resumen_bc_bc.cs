@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 
 		public GeneXus.Utils.GxContentInfo GetContentInfo( )
 		{
-			return (GeneXus.Utils.GxContentInfo)(null) ;
+			return null ;
 		}
 
 		public bool Reindex( )
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 		protected void CONFIRM_0217( )
 		{
 			nGXsfl_17_idx = 0;
-			while ( nGXsfl_17_idx < ((GeneXus.Utils.GxSimpleCollection)(((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)(bcResumen_BC.gxTpr_Tipocomp)).Item(nGXsfl_14_idx)).gxTpr_Rangoanul)).Count )
+			while ( nGXsfl_17_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
 			{
 				ReadRow0217( ) ;
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
 							}
 						}
 					}
-					VarsToRow17( ((SdtResumen_BC_TipoComp_RangoAnul)((GeneXus.Utils.GxSimpleCollection)(((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)(bcResumen_BC.gxTpr_Tipocomp)).Item(nGXsfl_14_idx)).gxTpr_Rangoanul)).Item(nGXsfl_17_idx)));
+					VarsToRow17( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx));
 				}
 			}
 		}
@@ -217,7 +217,7 @@ namespace GeneXus.Programs {
 		protected void CONFIRM_0216( )
 		{
 			nGXsfl_16_idx = 0;
-			while ( nGXsfl_16_idx < ((GeneXus.Utils.GxSimpleCollection)(((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)(bcResumen_BC.gxTpr_Tipocomp)).Item(nGXsfl_14_idx)).gxTpr_Rangoutil)).Count )
+			while ( nGXsfl_16_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
 			{
 				ReadRow0216( ) ;
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
 							}
 						}
 					}
-					VarsToRow16( ((SdtResumen_BC_TipoComp_RangoUtil)((GeneXus.Utils.GxSimpleCollection)(((SdtResumen_BC_TipoComp)((GeneXus.Utils.GxSimpleCollection)(bcResumen_BC.gxTpr_Tipocomp)).Item(nGXsfl_14_idx)).gxTpr_Rangoutil)).Item(nGXsfl_16_idx)));
+					VarsToRow16( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx));
 				}
 			}
 		}
