@@ -7,16 +7,10 @@
  * order matters: the provider keeps references to the arrays that exist when it is built, so any
  * buffer must be allocated before that call and not replaced afterwards.
  */
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
-using System.Web;
 
 namespace GeneXus.Programs
 {

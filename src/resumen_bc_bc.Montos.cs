@@ -1,17 +1,8 @@
 using System;
-using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Messages;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
-using GeneXus.Rules;
 using GeneXus.Utils;
-using GeneXus.Web.Authorization;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class resumen_bc_bc : GXHttpHandler, IGxSilentTrn

@@ -1,12 +1,7 @@
 using System;
-using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Procedure;
-using GeneXus.Web;
 using GeneXus.Application;
-using GeneXus.Mail;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 
 namespace GeneXus.Programs {
     public partial class resumen_bc_bc : GXHttpHandler, IGxSilentTrn

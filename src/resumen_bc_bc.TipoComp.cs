@@ -1,10 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Mock;
 using GeneXus.Utils;
-using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class resumen_bc_bc : GXHttpHandler, IGxSilentTrn

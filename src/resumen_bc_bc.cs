@@ -1,23 +1,8 @@
-using GeneXus;
 using System;
-using System.Web;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Db;
-using GeneXus.Procedure;
-using GeneXus.Storage;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GeneXus.XML;
-using GeneXus.Secure;
-using GeneXus.Management;
-using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Base;
 namespace GeneXus.Programs {
 	public partial class resumen_bc_bc : GXHttpHandler, IGxSilentTrn
 	{
