@@ -65,7 +65,7 @@ SdtResumen_BC loaded = new SdtResumen_BC(context);
 bc = new resumen_bc_bc(context);
 bc.initialize();
 bc.SetSDT(loaded, 0);
-bc.LoadKey(new Object[] {1L, 210000000019L, new DateTime(2026, 12, 17), (short)1});
+bc.LoadKey(new Object[] {resumen.gxTpr_Empresaid, resumen.gxTpr_Reprucemisor, resumen.gxTpr_Repfecharesumen, resumen.gxTpr_Repsecenvio});
 PrintMessages("LoadKey", bc.GetMessages());
 Print("Loaded back", loaded);
 

@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			// The BC000212 buffer set holds only EmpresaId, because that statement returns just
 			// the company column.
 			BC000212_A1EmpresaId = new long[1] ;
-			// BC000214 returns only the four columns shared by every statement here: EmpresaId,
+			// BC000214 returns only the four key columns of the summary: EmpresaId,
 			// RepRUCEmisor, RepFechaResumen and RepSecEnvio. It returns no header data.
 			BC000214_A111RepRUCEmisor = new long[1] ;
 			BC000214_A112RepFechaResumen = new DateTime[] {DateTime.MinValue} ;
@@ -153,7 +153,7 @@ namespace GeneXus.Programs
 			BC000226_A113RepSecEnvio = new short[1] ;
 			BC000226_A114RepTpoCmp = new short[1] ;
 			// The totals buffers hold the per-type key, RepFecha, RepCodSuc, RepIndPagCta3ros and
-			// then sixteen decimal amounts and rates. Decimal keeps money values exact instead of
+			// then fifteen decimal amounts and rates. Decimal keeps money values exact instead of
 			// rounding them as binary floating point would.
 			BC000226_A115RepFecha = new DateTime[] {DateTime.MinValue} ;
 			BC000226_A116RepCodSuc = new short[1] ;
