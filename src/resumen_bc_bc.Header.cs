@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
         protected void CONFIRM_02110()
         {
             nGXsfl_110_idx = 0 ;
-            while ( nGXsfl_110_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
+            while ( nGXsfl_110_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
             {
               ReadRow02110 ();
               if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
                        }
                     }
                  }
-                 VarsToRow110( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
+                 VarsToRow110( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
               }
             }
         }
@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
         protected void CONFIRM_0214()
         {
             nGXsfl_14_idx = 0 ;
-            while ( nGXsfl_14_idx < this.bcResumen_BC.gxTpr_Tipocomp.Count )
+            while ( nGXsfl_14_idx < bcResumen_BC.gxTpr_Tipocomp.Count )
             {
               ReadRow0214 ();
               if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
                        }
                     }
                  }
-                 VarsToRow14( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)) ;
+                 VarsToRow14( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)) ;
               }
             }
         }
@@ -632,7 +632,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0214( )
       {
          nGXsfl_14_idx = 0 ;
-         while ( nGXsfl_14_idx < this.bcResumen_BC.gxTpr_Tipocomp.Count )
+         while ( nGXsfl_14_idx < bcResumen_BC.gxTpr_Tipocomp.Count )
          {
             ReadRow0214 ();
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -668,13 +668,13 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow14( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx) ) ;
+            KeyVarsToRow14( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx) ) ;
          }
          if ( AnyError == 0 )
          {
             /* Process Delete rows */
             nGXsfl_14_idx = 0 ;
-            while ( nGXsfl_14_idx < this.bcResumen_BC.gxTpr_Tipocomp.Count )
+            while ( nGXsfl_14_idx < bcResumen_BC.gxTpr_Tipocomp.Count )
             {
                ReadRow0214 ();
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -690,14 +690,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  this.bcResumen_BC.gxTpr_Tipocomp.RemoveElement(nGXsfl_14_idx);
+                  bcResumen_BC.gxTpr_Tipocomp.RemoveElement(nGXsfl_14_idx);
                   nGXsfl_14_idx = nGXsfl_14_idx-1;
                }
                else
                {
                   Gx_mode = "UPD" ;
                   getByPrimaryKey0214 ();
-                  VarsToRow14( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx) ) ;
+                  VarsToRow14( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx) ) ;
                }
             }
          }

@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel02110( )
       {
          nGXsfl_110_idx = 0;
-         while ( nGXsfl_110_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
+         while ( nGXsfl_110_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
          {
             ReadRow02110( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -400,7 +400,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow110( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
+            KeyVarsToRow110( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
          }
          if ( AnyError == 0 )
          {
@@ -408,7 +408,7 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                nGXsfl_110_idx = 0;
-               while ( nGXsfl_110_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
+               while ( nGXsfl_110_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Count )
                {
                   ReadRow02110( ) ;
                   if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -424,14 +424,14 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                   {
-                     this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.RemoveElement(nGXsfl_110_idx);
+                     bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.RemoveElement(nGXsfl_110_idx);
                      nGXsfl_110_idx = nGXsfl_110_idx-1;
                   }
                   else
                   {
                      Gx_mode = "UPD";
                      getByPrimaryKey02110( ) ;
-                     VarsToRow110( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
+                     VarsToRow110( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Montos.Item(nGXsfl_110_idx)) ;
                   }
                }
             }
@@ -449,7 +449,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0216( )
       {
          nGXsfl_16_idx = 0;
-         while ( nGXsfl_16_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
+         while ( nGXsfl_16_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
          {
             ReadRow0216( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow16( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx)) ;
+            KeyVarsToRow16( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx)) ;
          }
          if ( AnyError == 0 )
          {
@@ -493,7 +493,7 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                nGXsfl_16_idx = 0;
-               while ( nGXsfl_16_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
+               while ( nGXsfl_16_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Count )
                {
                   ReadRow0216( ) ;
                   if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -509,14 +509,14 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                   {
-                     this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.RemoveElement(nGXsfl_16_idx);
+                     bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.RemoveElement(nGXsfl_16_idx);
                      nGXsfl_16_idx = nGXsfl_16_idx-1;
                   }
                   else
                   {
                      Gx_mode = "UPD";
                      getByPrimaryKey0216( ) ;
-                     VarsToRow16( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx)) ;
+                     VarsToRow16( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoutil.Item(nGXsfl_16_idx)) ;
                   }
                }
             }
@@ -534,7 +534,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0217( )
       {
          nGXsfl_17_idx = 0;
-         while ( nGXsfl_17_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
+         while ( nGXsfl_17_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
          {
             ReadRow0217( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -570,7 +570,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow17( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx)) ;
+            KeyVarsToRow17( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx)) ;
          }
          if ( AnyError == 0 )
          {
@@ -578,7 +578,7 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                nGXsfl_17_idx = 0;
-               while ( nGXsfl_17_idx < this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
+               while ( nGXsfl_17_idx < bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Count )
                {
                   ReadRow0217( ) ;
                   if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -594,14 +594,14 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                   {
-                     this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.RemoveElement(nGXsfl_17_idx);
+                     bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.RemoveElement(nGXsfl_17_idx);
                      nGXsfl_17_idx = nGXsfl_17_idx-1;
                   }
                   else
                   {
                      Gx_mode = "UPD";
                      getByPrimaryKey0217( ) ;
-                     VarsToRow17( this.bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx)) ;
+                     VarsToRow17( bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx).gxTpr_Rangoanul.Item(nGXsfl_17_idx)) ;
                   }
                }
             }
