@@ -17,7 +17,7 @@ namespace GeneXus.Programs
     public partial class resumen_bc_bc : GXHttpHandler, IGxSilentTrn
 	{
 		/// <summary>
-		/// Resets all state this part owns and builds pr_default, so the record can read and write
+		/// Resets the component's fields and builds pr_default, so the record can read and write
 		/// its header, its per-document-type totals and counts, and its used and voided number
 		/// ranges. Each statement gets its own set of buffers, even where the columns are the same,
 		/// so a fetch by one statement never overwrites values held for another. After this method,
